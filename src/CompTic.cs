@@ -26,8 +26,7 @@ public class CompTic : MonoBehaviour
     /// </summary>
     int srand(int a, int b)
     {
-        int pRandomNo = Random.Range(a, b);
-        return pRandomNo;
+        return Random.Range(a, b);
     }
     void Update()
     {
