@@ -8,7 +8,7 @@ public class MainMenu : MonoBehaviour
 {
     public void PlayGame()
     {
-        // Relies on the game scene directly following this one in the build list.
+        // Relies on the mark-choice scene directly following this one in the build list.
         SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex + 1);
     }
     public void QuitGame()
